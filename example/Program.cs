@@ -13,8 +13,7 @@ namespace Example
             foreach (string strName in args)
             {
                 // A name that doesn't parse leaves 0, which matches no module.
-                Enumeration.ModuleName enumModuleName;
-                Enum.TryParse(strName, out enumModuleName);
+                Enum.TryParse(strName, out Enumeration.ModuleName enumModuleName);
 
                 IActivity objActivity = FactoryClass.CreateInstance(enumModuleName);
                 if (objActivity == null)

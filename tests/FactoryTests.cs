@@ -26,7 +26,9 @@ namespace Tests
         [Fact]
         public void FactoryPatternBuildsNewInstanceEachCall()
         {
-            Assert.NotSame(FactoryPattern<IActivity, ReportGenerator>.CreateInstance(), FactoryPattern<IActivity, ReportGenerator>.CreateInstance());
+            IActivity objFirst = FactoryPattern<IActivity, ReportGenerator>.CreateInstance();
+            IActivity objSecond = FactoryPattern<IActivity, ReportGenerator>.CreateInstance();
+            Assert.NotSame(objFirst, objSecond);
         }
 
         #endregion
