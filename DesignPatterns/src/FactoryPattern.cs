@@ -8,8 +8,7 @@ namespace DesignPatterns
         public static K CreateInstance()
         {
             // Each call builds a fresh T; no instance is cached or shared.
-            K newInstance = new T();
-            return newInstance;
+            return new T();
         }
     }   
 }
